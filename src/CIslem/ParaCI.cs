@@ -102,9 +102,10 @@ namespace ValleLio.Lib.CIslem
         }
         /// <summary>
         /// Returns the effective rate for sKodu: buying when pAlisSatis is 1, otherwise selling.
-        /// Returns 0 when the code is not listed.
+        /// Returns 0 when the code is not listed, or when no sheet loads for the date or the four
+        /// days before it (counter counts the days already stepped back).
         /// </summary>
-        public decimal KurOkuKKTCMB(string sKodu, DateTime? KurTarihi, int pAlisSatis)
+        public decimal KurOkuKKTCMB(string sKodu, DateTime? KurTarihi, int pAlisSatis, int counter = 0)
         {
             decimal returnValue = 0;
             DataTable kurData = new DataTable();
@@ -124,7 +125,6 @@ namespace ValleLio.Lib.CIslem
             // This host has no "www", unlike KKTCKurGetir.
             reader=new XmlTextReader("http://mb.gov.ct.tr/kur/tarih/" + tarih);
             reader.XmlResolver = null;
-            int counter = 0;
             XmlDocument doc = new XmlDocument();
             doc.XmlResolver = null;
             decimal dovizAlis = 0;
@@ -147,8 +147,8 @@ namespace ValleLio.Lib.CIslem
                     DataSatiri[5] = node["Efektif_Satis"].InnerText.Replace(".", ",");
                     if (node["Sembol"].InnerText == "JPY")
                     {
-                        // Only the JPY effective selling rate is divided by 100. The buying rate
-                        // for JPY is returned unscaled.
+                        // Both JPY effective rates are divided by 100.
+                        DataSatiri[4] = (Galvarex.Common.ObjeDonustur.GalvarexDecimal(DataSatiri[4]) / 100);
                         DataSatiri[5] = (Galvarex.Common.ObjeDonustur.GalvarexDecimal(DataSatiri[5]) / 100);
                     }
                     if (sKodu == Galvarex.Common.ObjeDonustur.GalvarexString(DataSatiri[1]))
@@ -166,8 +166,8 @@ namespace ValleLio.Lib.CIslem
             }
             catch (Exception)
             {
-                // counter is local and starts at 0 in each call, so this check always passes. Each
-                // failure steps back one more day.
+                // Each failure steps back one more day, passing the count on, so the lookup stops
+                // after the requested day and four days before it.
                 if (counter <= 3)
                 {
                     if (dovizAlis == 0)
@@ -175,10 +175,9 @@ namespace ValleLio.Lib.CIslem
                         DateTime sTarih = new DateTime();
                         sTarih = KurTarihi.Value;
                         sTarih = sTarih.AddDays(-1);
-                        returnValue = KurOkuKKTCMB(sKodu, sTarih, pAlisSatis);
+                        returnValue = KurOkuKKTCMB(sKodu, sTarih, pAlisSatis, counter + 1);
                     }
                 }
-                counter = counter + 1;
             }
             return returnValue;
         }

@@ -69,9 +69,7 @@ namespace ValleLio.Lib.CIslem
             Aktarim.Rows.Add(new object[] { 30, "İSVEÇ (SWEDEN)", "SE" });
             Aktarim.Rows.Add(new object[] { 32, "FİNLANDİYA (FINLAND)", "FI" });
             Aktarim.Rows.Add(new object[] { 36, "İSVİÇRE (SWITZERLAND)", "CH" });
-            // The code here matches the one at ID 36. A lookup by code returns both rows, so
-            // code-based matching must take the ID into account.
-            Aktarim.Rows.Add(new object[] { 38, "AVUSTURYA (AUSTRIA)", "CH" });
+            Aktarim.Rows.Add(new object[] { 38, "AVUSTURYA (AUSTRIA)", "AT" });
             Aktarim.Rows.Add(new object[] { 41, "FAROE ADALARI (FAROE ISLANDS)", "FO" });
             Aktarim.Rows.Add(new object[] { 43, "ANDORRA (ANDORRA)", "AD" });
             Aktarim.Rows.Add(new object[] { 44, "CEBELİTARIK (GIBRALTAR)", "GI" });
@@ -146,7 +144,7 @@ namespace ValleLio.Lib.CIslem
             Aktarim.Rows.Add(new object[] { 288, "NİJERYA (NIGERIA)", "NG" });
             Aktarim.Rows.Add(new object[] { 302, "KAMERUN (CAMEROON)", "CM" });
             Aktarim.Rows.Add(new object[] { 306, "ORTA AFRİKA CUMHURİYETİ (CENTRAL AFRICAN REPUBLIC)", "CF" });
-            Aktarim.Rows.Add(new object[] { 310, "EKVATOR GİNESİ (ECUADOR)", "EC" });
+            Aktarim.Rows.Add(new object[] { 310, "EKVATOR GİNESİ (EQUATORIAL GUINEA)", "GQ" });
             Aktarim.Rows.Add(new object[] { 311, "SAO TOME AND PRINCIPE (SAO TOME AND PRINCIPE)", "ST" });
             Aktarim.Rows.Add(new object[] { 314, "GABON (GABON)", "GA" });
             Aktarim.Rows.Add(new object[] { 318, "KONGO (DEMOCRATIC REPUBLIC OF THE CONGO\u00A0(KINSHASA))", "CD" });
@@ -188,9 +186,7 @@ namespace ValleLio.Lib.CIslem
             Aktarim.Rows.Add(new object[] { 413, "BERMUDA (BERMUDA)", "BM" });
             Aktarim.Rows.Add(new object[] { 416, "GUATEMALA (GUATEMALA)", "GT" });
             Aktarim.Rows.Add(new object[] { 421, "BELİZE (BELIZE)", "BZ" });
-            // The bracketed part sits in the middle of the name here. Any code that takes the name
-            // apart must not assume the bracket comes last.
-            Aktarim.Rows.Add(new object[] { 424, "H (HONDURAS)ONDURAS", "HN" });
+            Aktarim.Rows.Add(new object[] { 424, "HONDURAS (HONDURAS)", "HN" });
             Aktarim.Rows.Add(new object[] { 428, "EL SALVADOR (EL SALVADOR)", "SV" });
             Aktarim.Rows.Add(new object[] { 432, "NİKARAGUA (NICARAGUA)", "NI" });
             Aktarim.Rows.Add(new object[] { 436, "KOSTA RİKA (COSTA RICA)", "CR" });
@@ -218,9 +214,7 @@ namespace ValleLio.Lib.CIslem
             Aktarim.Rows.Add(new object[] { 469, "BARBADOS (BARBADOS)", "BB" });
             Aktarim.Rows.Add(new object[] { 470, "MONTSERRAT (MONTSERRAT)", "MS" });
             Aktarim.Rows.Add(new object[] { 472, "TRİNİDAD VE TOBAGO (TRINIDAD AND TOBAGO)", "TT" });
-            // The name ends with an extra closing bracket. Code that checks that brackets balance
-            // will fail on this row and on ID 891.
-            Aktarim.Rows.Add(new object[] { 473, "GRENADA (GRENADA))", "GD" });
+            Aktarim.Rows.Add(new object[] { 473, "GRENADA (GRENADA)", "GD" });
             Aktarim.Rows.Add(new object[] { 474, "ARUBA (ARUBA)", "AW" });
             Aktarim.Rows.Add(new object[] { 478, "HOLLANDA ANTİLLERİ (NETHERLANDS ANTILLES)", "" });
             Aktarim.Rows.Add(new object[] { 480, "KOLOMBİYA (COLOMBIA)", "CO" });
@@ -229,7 +223,6 @@ namespace ValleLio.Lib.CIslem
             Aktarim.Rows.Add(new object[] { 492, "SURİNAM (SURINAME)", "SR" });
             Aktarim.Rows.Add(new object[] { 493, "MONACO (MONACO)", "MC" });
             Aktarim.Rows.Add(new object[] { 496, "FRANSIZ GUYANASI (FRENCH GUIANA)", "GF" });
-            // "EC" also appears at ID 310, so these two IDs share one code.
             Aktarim.Rows.Add(new object[] { 500, "EKVATOR (EQUATOR)", "EC" });
             Aktarim.Rows.Add(new object[] { 504, "PERU (PERU)", "PE" });
             Aktarim.Rows.Add(new object[] { 508, "BREZİLYA (BRAZIL)", "BR" });
@@ -317,7 +310,7 @@ namespace ValleLio.Lib.CIslem
             Aktarim.Rows.Add(new object[] { 838, "NİUE (NIUE)", "NU" });
             Aktarim.Rows.Add(new object[] { 839, "TOKELAU (TOKELAU)", "TK" });
             Aktarim.Rows.Add(new object[] { 890, "KUTUP BÖLGELERİ (POLE REGIONS)", "" });
-            Aktarim.Rows.Add(new object[] { 891, "ANTARTİKA (ANTARCTICA))", "AQ" });
+            Aktarim.Rows.Add(new object[] { 891, "ANTARTİKA (ANTARCTICA)", "AQ" });
             Aktarim.Rows.Add(new object[] { 892, "BOUVET ADASI (BOUVET ISLAND)", "BV" });
             Aktarim.Rows.Add(new object[] { 893, "GÜNEY GEORGIA VE GÜNEY SANDWİCH ADALARI (SOUTH GEORGIA AND THE SOUTH SANDWICH ISLANDS)", "GS" });
             // Shares "TF" with ID 29, so a lookup by code returns both rows.
@@ -327,9 +320,8 @@ namespace ValleLio.Lib.CIslem
             // when no real country applies.
             Aktarim.Rows.Add(new object[] { 958, "BİLİNEMEYEN ÜLKE VE TOPRAKLAR (UNKNOWN COUNTRY AND TERRITORIES)", "" });
             Aktarim.Rows.Add(new object[] { 960, "Serbest Bölge (BA-BS DE KULLANILAN) (FREE ZONE)", "" });
-            // The last row, with the highest ID. "SD" is repeated from ID 224, so the code alone
-            // does not identify a single row.
-            Aktarim.Rows.Add(new object[] { 961, "GÜNEY SUDAN CUMHURİYETİ (SOUTH SUDAN)", "SD" });
+            // The last row, with the highest ID.
+            Aktarim.Rows.Add(new object[] { 961, "GÜNEY SUDAN CUMHURİYETİ (SOUTH SUDAN)", "SS" });
 
             // Every row is added before the table is returned, so the caller always receives the
             // full list, never a partial one.

@@ -8,7 +8,7 @@ namespace ValleLio.Lib.CIstek
     /// </summary>
     public class ServisIstekIslemUrl
     {
-        private EndpointIdentity _endpointIdentity = EndpointIdentity.CreateSpnIdentity("host/app-ws.example");
+        private EndpointIdentity _endpointIdentity = new SpnEndpointIdentity("host/app-ws.example");
         private System.ServiceModel.BasicHttpBinding _basicHttpBinding = new BasicHttpBinding();
         private System.Uri _uri;
         private EndpointAddress _endpointAddress;

@@ -278,7 +278,7 @@ namespace ValleLio.Lib.CLib
             // For example, with MenuId 42 and only MENUADI changed, the result is "Update
             // SERVISKULLANICIMOBILMENU SET <pairs> Where MENUID = 42", where SqlVtIslem.GetUpdate
             // builds the pairs text.
-            strDocIptalQuery = "Update " + _tabloAdi + " SET " + strDocIptalQuery + " Where MENUID = " + Lina.Common.ObjeDonustur.LinaLong(_menuId).ToString();
+            strDocIptalQuery = "Update " + _tabloAdi + " SET " + strDocIptalQuery + " Where MENUID = " + Galvarex.Common.ObjeDonustur.GalvarexLong(_menuId).ToString();
             return strDocIptalQuery;
         }
 

@@ -249,7 +249,7 @@ namespace ValleLio.Lib.CLib
 
             string strDocIptalQuery = "";
             strDocIptalQuery = ValleLio.Lib.Vt.SqlVtIslem.GetUpdate(_degisenObje);
-            strDocIptalQuery = "Update " + _tabloAdi + " SET " + strDocIptalQuery + " Where ID = " + Lina.Common.ObjeDonustur.LinaLong(_id).ToString();
+            strDocIptalQuery = "Update " + _tabloAdi + " SET " + strDocIptalQuery + " Where ID = " + Galvarex.Common.ObjeDonustur.GalvarexLong(_id).ToString();
             return strDocIptalQuery;
         }
 

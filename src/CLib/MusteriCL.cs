@@ -1,4 +1,4 @@
-using Lina.Lisans;
+using ValleLio.Lib.Clisans;
 using System;
 
 namespace ValleLio.Lib.CLib

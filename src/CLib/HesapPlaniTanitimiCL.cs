@@ -1,0 +1,6 @@
+namespace ValleLio.Lib.CLib
+{
+    public class HesapPlaniTanitimiCL
+    {
+    }
+}

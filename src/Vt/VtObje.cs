@@ -1,0 +1,6 @@
+namespace ValleLio.Lib.Vt
+{
+    public class VtObje
+    {
+    }
+}
