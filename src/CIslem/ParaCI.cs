@@ -1,6 +1,7 @@
 using Galvarex.Common;
 using System;
 using System.Data;
+using System.Globalization;
 using System.Net;
 using System.Xml;
 
@@ -39,9 +40,10 @@ namespace ValleLio.Lib.CIslem
 
         /// <summary>
         /// Returns an empty KurBilgisi, with Tarih null, when the code is empty or the date is
-        /// null.
+        /// null. Rates stay 0 when no sheet loads for the date or the four days before it
+        /// (counter counts the days already stepped back).
         /// </summary>
-        public KurBilgisi KKTCKurGetir(string pCinsi, DateTime? pKurTarihi)
+        public KurBilgisi KKTCKurGetir(string pCinsi, DateTime? pKurTarihi, int counter = 0)
         {
             KurBilgisi returnValue = new KurBilgisi();
             if (pCinsi != "" && pKurTarihi != null)
@@ -71,28 +73,30 @@ namespace ValleLio.Lib.CIslem
                         if (pCinsi == node["Sembol"].InnerText)
                         {
                             returnValue.Cinsi = node["Sembol"].InnerText;
-                            // Dots become commas before Convert.ToDecimal, which uses the current
-                            // culture. The result is right only where the culture's decimal
-                            // separator is a comma.
-                            returnValue.DovizAlis = Convert.ToDecimal(node["Doviz_Alis"].InnerText.Replace(".", ","));
-                            returnValue.DovizSatis = Convert.ToDecimal(node["Doviz_Satis"].InnerText.Replace(".", ","));
-                            returnValue.EfektifAlis = Convert.ToDecimal(node["Efektif_Alis"].InnerText.Replace(".", ","));
-                            returnValue.EfektifSatis = Convert.ToDecimal(node["Efektif_Satis"].InnerText.Replace(".", ","));
+                            // The service writes rates with a dot, so they are read in the
+                            // invariant culture, whatever the current one is.
+                            returnValue.DovizAlis = Convert.ToDecimal(node["Doviz_Alis"].InnerText, CultureInfo.InvariantCulture);
+                            returnValue.DovizSatis = Convert.ToDecimal(node["Doviz_Satis"].InnerText, CultureInfo.InvariantCulture);
+                            returnValue.EfektifAlis = Convert.ToDecimal(node["Efektif_Alis"].InnerText, CultureInfo.InvariantCulture);
+                            returnValue.EfektifSatis = Convert.ToDecimal(node["Efektif_Satis"].InnerText, CultureInfo.InvariantCulture);
                             break;
                         }
                     }
                 }
                 catch (Exception)
                 {
-                    // dovizAlis is never assigned, so this is always true. Every failure retries
-                    // the previous day, and the recursion keeps going back one day at a time with
-                    // no bound.
-                    if (dovizAlis == decimal.Zero)
+                    // Each failure retries the previous day, passing the count on, so the lookup
+                    // stops after the requested day and four days before it.
+                    if (dovizAlis == decimal.Zero && counter <= 3)
                     {
                         DateTime sTarih = pKurTarihi.Value;
                         sTarih = sTarih.AddDays(-1);
-                        returnValue = KKTCKurGetir(pCinsi, sTarih);
+                        returnValue = KKTCKurGetir(pCinsi, sTarih, counter + 1);
                     }
+                }
+                finally
+                {
+                    reader.Close();
                 }
                 // Set after any fallback, so Tarih always shows the requested date, even when the
                 // rates came from an earlier day.
@@ -140,11 +144,11 @@ namespace ValleLio.Lib.CIslem
                     DataSatiri[0] = node["Isim"].InnerText;
                     DataSatiri[1] = node["Sembol"].InnerText;
                     // The Doviz columns keep the service's dot format. Only the Efektif columns
-                    // are converted and read.
+                    // take the current culture's decimal separator, in which they are read.
                     DataSatiri[2] = node["Doviz_Alis"].InnerText;
                     DataSatiri[3] = node["Doviz_Satis"].InnerText;
-                    DataSatiri[4] = node["Efektif_Alis"].InnerText.Replace(".", ",");
-                    DataSatiri[5] = node["Efektif_Satis"].InnerText.Replace(".", ",");
+                    DataSatiri[4] = node["Efektif_Alis"].InnerText.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator);
+                    DataSatiri[5] = node["Efektif_Satis"].InnerText.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator);
                     if (node["Sembol"].InnerText == "JPY")
                     {
                         // Both JPY effective rates are divided by 100.
@@ -178,6 +182,10 @@ namespace ValleLio.Lib.CIslem
                         returnValue = KurOkuKKTCMB(sKodu, sTarih, pAlisSatis, counter + 1);
                     }
                 }
+            }
+            finally
+            {
+                reader.Close();
             }
             return returnValue;
         }

@@ -8,11 +8,12 @@ namespace ValleLio.Lib.CIslem
 {
     /// <summary>
     /// Appends serialized messages to a log file. _fileStream is a single static field, so
-    /// overlapping calls from several threads share and reassign one stream.
+    /// calls from several threads take turns under _lock.
     /// </summary>
     public static class ServisMesajCI
     {
         private static FileStream _fileStream;
+        private static readonly object _lock = new object();
 
         private static string SerializeObjecttoXml(object item)
         {
@@ -47,16 +48,23 @@ namespace ValleLio.Lib.CIslem
         }
         public static void MesajYaz(string fileName, string message)
         {
-            // OpenOrCreate followed by a seek to the end appends to an existing file and creates a
-            // missing one.
-            _fileStream = new FileStream(fileName, FileMode.OpenOrCreate);
-            _fileStream.Seek(0, SeekOrigin.End);
-            Log(Environment.NewLine + "--" + DateTime.Now.ToString() + "--------" + Environment.NewLine);
-            Log(message);
-            Log(Environment.NewLine + "-----------------------------" + Environment.NewLine);
-            // The stream is closed only on success. An exception from Log leaves it open until
-            // collected.
-            _fileStream.Close();
+            lock (_lock)
+            {
+                // OpenOrCreate followed by a seek to the end appends to an existing file and creates
+                // a missing one.
+                _fileStream = new FileStream(fileName, FileMode.OpenOrCreate);
+                try
+                {
+                    _fileStream.Seek(0, SeekOrigin.End);
+                    Log(Environment.NewLine + "--" + DateTime.Now.ToString() + "--------" + Environment.NewLine);
+                    Log(message);
+                    Log(Environment.NewLine + "-----------------------------" + Environment.NewLine);
+                }
+                finally
+                {
+                    _fileStream.Close();
+                }
+            }
         }
         private static void Log(string message)
         {

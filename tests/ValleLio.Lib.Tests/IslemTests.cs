@@ -3,6 +3,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using ValleLio.Lib.CIslem;
 using Xunit;
 
@@ -36,7 +37,7 @@ namespace ValleLio.Lib.Tests
         }
 
         [Fact]
-        public void MesajYaz_AppendsObjectThenText_EachBetweenSeparators()
+        public void MesajYaz_AppendsObjectThenText_EachBetweenSeparators_AlsoFromManyThreads()
         {
             string dosya = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".log");
             try
@@ -49,6 +50,14 @@ namespace ValleLio.Lib.Tests
                 Assert.Matches("^" + nl + "--[^\r\n]+--------" + nl + "(.|\n)*<KurBilgisi(.|\n)*<Cinsi>USD</Cinsi>(.|\n)*</KurBilgisi>" + nl
                     + "-----------------------------" + nl + nl + "--[^\r\n]+--------" + nl + "ikinci mesaj" + nl
                     + "-----------------------------" + nl + "$", metin);
+
+                Task.WaitAll(Enumerable.Range(0, 4).Select(k => Task.Factory.StartNew(() =>
+                {
+                    for (int i = 0; i < 100; i++) ServisMesajCI.MesajYaz(dosya, "paralel " + k + "-" + i);
+                }, TaskCreationOptions.LongRunning)).ToArray());
+                metin = File.ReadAllText(dosya);
+                for (int i = 0; i < 400; i++)
+                    Assert.Contains(Environment.NewLine + "paralel " + i % 4 + "-" + i / 4 + Environment.NewLine, metin);
             }
             finally
             {
@@ -63,6 +72,7 @@ namespace ValleLio.Lib.Tests
             Assert.Equal(new object[] { 0, "", "" }, ulkeler.Rows[0].ItemArray);
             Assert.Equal("HONDURAS (HONDURAS)", ulkeler.Select("ID = 424").Single()["AD"]);
             Assert.Equal(38, ulkeler.Select("ULKEKODU = 'AT'").Single()["ID"]);
+            Assert.Equal(224, ulkeler.Select("ULKEKODU = 'SD'").Single()["ID"]);
         }
 
         [Fact]

@@ -43,7 +43,7 @@ namespace ValleLio.Lib.Tests
         }
 
         [Fact]
-        public void KKTCKurGetir_SheetDay_FallsBackFromSunday_EmptyWithoutCodeOrDate()
+        public void KKTCKurGetir_SheetDay_FallsBackUpToFourDays_AnyCulture_EmptyWithoutCodeOrDate()
         {
             KurBilgisi kur = new ParaCI().KKTCKurGetir("EUR", Cuma);
             Assert.Equal(new object[] { "EUR", Cuma, 49.1000m, 49.2000m, 49.0500m, 49.3000m },
@@ -58,10 +58,17 @@ namespace ValleLio.Lib.Tests
             KurBilgisi bos = new ParaCI().KKTCKurGetir("USD", null);
             Assert.Null(bos.Tarih);
             Assert.Null(bos.Cinsi);
+
+            KurBilgisi eski = new ParaCI().KKTCKurGetir("USD", Cuma.AddDays(5));
+            Assert.Equal(Cuma.AddDays(5), eski.Tarih);
+            Assert.Equal(0m, eski.DovizAlis);
+
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            Assert.Equal(49.1000m, new ParaCI().KKTCKurGetir("EUR", Cuma).DovizAlis);
         }
 
         [Fact]
-        public void KurOkuKKTCMB_EffectiveRates_JpyPer1_UnknownAndNoSheetGiveZero()
+        public void KurOkuKKTCMB_EffectiveRates_JpyPer1_AnyCulture_UnknownAndNoSheetGiveZero()
         {
             var para = new ParaCI();
             Assert.Equal(42.3030m, para.KurOkuKKTCMB("USD", Cuma, 0));
@@ -70,6 +77,10 @@ namespace ValleLio.Lib.Tests
             Assert.Equal(0.269m, para.KurOkuKKTCMB("JPY", Cuma.AddDays(4), 1));
             Assert.Equal(0m, para.KurOkuKKTCMB("GBP", Cuma, 0));
             Assert.Equal(0m, para.KurOkuKKTCMB("USD", Cuma.AddDays(5), 0));
+
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            Assert.Equal(42.0505m, para.KurOkuKKTCMB("USD", Cuma, 1));
+            Assert.Equal(0.274m, para.KurOkuKKTCMB("JPY", Cuma, 0));
         }
     }
 }
