@@ -37,7 +37,7 @@ namespace ValleLio.Lib.Tests
         }
 
         [Fact]
-        public void MesajYaz_AppendsObjectThenText_EachBetweenSeparators_AlsoFromManyThreads()
+        public async Task MesajYaz_AppendsObjectThenText_EachBetweenSeparators_AlsoFromManyThreads()
         {
             string dosya = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".log");
             try
@@ -51,7 +51,7 @@ namespace ValleLio.Lib.Tests
                     + "-----------------------------" + nl + nl + "--[^\r\n]+--------" + nl + "ikinci mesaj" + nl
                     + "-----------------------------" + nl + "$", metin);
 
-                Task.WaitAll(Enumerable.Range(0, 4).Select(k => Task.Factory.StartNew(() =>
+                await Task.WhenAll(Enumerable.Range(0, 4).Select(k => Task.Factory.StartNew(() =>
                 {
                     for (int i = 0; i < 100; i++) ServisMesajCI.MesajYaz(dosya, "paralel " + k + "-" + i);
                 }, TaskCreationOptions.LongRunning)).ToArray());
