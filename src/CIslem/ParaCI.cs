@@ -137,8 +137,8 @@ namespace ValleLio.Lib.CIslem
                 // This sets the protocol for the whole process, not only for this request.
                 System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
                 doc.Load(reader);
-                XmlNodeList kurmanView = doc.SelectNodes("/KKTCMB_Doviz_Kurlari/Resmi_Kurlar/Resmi_Kur");
-                foreach (XmlNode node in kurmanView)
+                XmlNodeList kurlar = doc.SelectNodes("/KKTCMB_Doviz_Kurlari/Resmi_Kurlar/Resmi_Kur");
+                foreach (XmlNode node in kurlar)
                 {
                     DataSatiri = kurData.NewRow();
                     DataSatiri[0] = node["Isim"].InnerText;
@@ -176,8 +176,7 @@ namespace ValleLio.Lib.CIslem
                 {
                     if (dovizAlis == 0)
                     {
-                        DateTime sTarih = new DateTime();
-                        sTarih = KurTarihi.Value;
+                        DateTime sTarih = KurTarihi.Value;
                         sTarih = sTarih.AddDays(-1);
                         returnValue = KurOkuKKTCMB(sKodu, sTarih, pAlisSatis, counter + 1);
                     }
