@@ -28,7 +28,6 @@ namespace ValleLio.Lib.CIslem
             try
             {
                 xmlSerializer.Serialize(xmlTextWriter, item);
-                memoryStream = (MemoryStream)xmlTextWriter.BaseStream;
                 // The text is decoded from the whole buffer, so it includes the UTF-8 preamble if
                 // the writer emitted one.
                 string xmlCommands = new UTF8Encoding().GetString(memoryStream.ToArray());
@@ -38,7 +37,7 @@ namespace ValleLio.Lib.CIslem
             }
             finally
             {
-                if (xmlTextWriter != null) ((IDisposable)xmlTextWriter).Dispose();
+                if (xmlTextWriter != null) xmlTextWriter.Dispose();
             }
         }
         public static void MesajYaz(string fileName, object item)
@@ -68,8 +67,7 @@ namespace ValleLio.Lib.CIslem
         }
         private static void Log(string message)
         {
-            char[] buffer = message.ToCharArray();
-            byte[] values = Encoding.UTF8.GetBytes(buffer);
+            byte[] values = Encoding.UTF8.GetBytes(message);
             // Each piece is flushed right away, so a header can reach disk even if a later write
             // fails.
             _fileStream.Write(values, 0, values.Length);
