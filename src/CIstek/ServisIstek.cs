@@ -118,10 +118,10 @@ namespace ValleLio.Lib.CIstek
         {
             // For example, LinkNo 5 and KullaniciId 7 start the string with "57", followed by the
             // code, password, Guid text and licence.
-            string saa = _linkNo + _kullaniciId.ToString() + _kullaniciKod + _kullaniciSifre + _rnd + KurumLisans;
+            string metin = _linkNo + _kullaniciId.ToString() + _kullaniciKod + _kullaniciSifre + _rnd + KurumLisans;
 
             var sha1 = SHA1.Create();
-            var inputByte = Encoding.UTF8.GetBytes(saa);
+            var inputByte = Encoding.UTF8.GetBytes(metin);
             byte[] hash = sha1.ComputeHash(inputByte);
             _hashCode = Convert.ToBase64String(hash);
         }

@@ -220,10 +220,10 @@ namespace ValleLio.Lib.CLib
         /// </summary>
         public string GetInsert()
         {
-            string xupdate = "";
-            xupdate = SqlVtIslem.GetInsert(_degisenObje);
-            xupdate = "Insert INTO " + _tabloAdi + " " + xupdate;
-            return xupdate;
+            string xinsert = "";
+            xinsert = SqlVtIslem.GetInsert(_degisenObje);
+            xinsert = "Insert INTO " + _tabloAdi + " " + xinsert;
+            return xinsert;
         }
 
         public string GetLog()

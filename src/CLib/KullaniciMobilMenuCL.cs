@@ -273,13 +273,13 @@ namespace ValleLio.Lib.CLib
         public String GetUpdate()
         {
 
-            string strDocIptalQuery = "";
-            strDocIptalQuery = ValleLio.Lib.Vt.SqlVtIslem.GetUpdate(_degisenObje);
+            string strQuery = "";
+            strQuery = ValleLio.Lib.Vt.SqlVtIslem.GetUpdate(_degisenObje);
             // For example, with MenuId 42 and only MENUADI changed, the result is "Update
             // SERVISKULLANICIMOBILMENU SET <pairs> Where MENUID = 42", where SqlVtIslem.GetUpdate
             // builds the pairs text.
-            strDocIptalQuery = "Update " + _tabloAdi + " SET " + strDocIptalQuery + " Where MENUID = " + Galvarex.Common.ObjeDonustur.GalvarexLong(_menuId).ToString();
-            return strDocIptalQuery;
+            strQuery = "Update " + _tabloAdi + " SET " + strQuery + " Where MENUID = " + Galvarex.Common.ObjeDonustur.GalvarexLong(_menuId).ToString();
+            return strQuery;
         }
 
         /// <summary>
@@ -289,10 +289,10 @@ namespace ValleLio.Lib.CLib
         public String GetInsert()
         {
 
-            string strDocIptalQuery = "";
-            strDocIptalQuery = ValleLio.Lib.Vt.SqlVtIslem.GetInsert(_degisenObje);
-            strDocIptalQuery = "Insert INTO " + _tabloAdi + " " + strDocIptalQuery;
-            return strDocIptalQuery;
+            string strQuery = "";
+            strQuery = ValleLio.Lib.Vt.SqlVtIslem.GetInsert(_degisenObje);
+            strQuery = "Insert INTO " + _tabloAdi + " " + strQuery;
+            return strQuery;
         }
         /// <summary>
         /// Builds log text from the same changed set, so call it before SetDegisenlerBosalt clears

@@ -247,10 +247,10 @@ namespace ValleLio.Lib.CLib
         public String GetUpdate()
         {
 
-            string strDocIptalQuery = "";
-            strDocIptalQuery = ValleLio.Lib.Vt.SqlVtIslem.GetUpdate(_degisenObje);
-            strDocIptalQuery = "Update " + _tabloAdi + " SET " + strDocIptalQuery + " Where ID = " + Galvarex.Common.ObjeDonustur.GalvarexLong(_id).ToString();
-            return strDocIptalQuery;
+            string strQuery = "";
+            strQuery = ValleLio.Lib.Vt.SqlVtIslem.GetUpdate(_degisenObje);
+            strQuery = "Update " + _tabloAdi + " SET " + strQuery + " Where ID = " + Galvarex.Common.ObjeDonustur.GalvarexLong(_id).ToString();
+            return strQuery;
         }
 
         /// <summary>
@@ -260,10 +260,10 @@ namespace ValleLio.Lib.CLib
         public String GetInsert()
         {
 
-            string strDocIptalQuery = "";
-            strDocIptalQuery = ValleLio.Lib.Vt.SqlVtIslem.GetInsert(_degisenObje);
-            strDocIptalQuery = "Insert INTO " + _tabloAdi + " " + strDocIptalQuery;
-            return strDocIptalQuery;
+            string strQuery = "";
+            strQuery = ValleLio.Lib.Vt.SqlVtIslem.GetInsert(_degisenObje);
+            strQuery = "Insert INTO " + _tabloAdi + " " + strQuery;
+            return strQuery;
         }
         /// <summary>
         /// Reads the current changed set, so call it before the set is cleared.
